@@ -96,7 +96,8 @@ namespace Medaka_tracking_newGUI
 
         /// <summary>
         /// Copies an OpenCV IplImage into the PictureBox by reading its header fields directly:
-        /// width at offset 40, height at 44, data pointer at 68 and row stride at 72.
+        /// width at offset 40, height at 44, and the data pointer and row stride where _IplImage
+        /// places them for this process's pointer size.
         /// </summary>
         private void DrawCvImage(IntPtr CvImage, PictureBox pbox_name)
         {
@@ -113,11 +114,10 @@ namespace Medaka_tracking_newGUI
             }
 
             Graphics graphs = Graphics.FromImage(pbox_name.Image);
-            // Reading the pointer as Int32 limits this to a 32-bit process.
-            System.IntPtr p = new IntPtr(Marshal.ReadInt32(CvImage, 68));
+            System.IntPtr p = Marshal.ReadIntPtr(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "imageData"));
             // Wraps the native pixel buffer without copying it, as 24-bit BGR with the image's own
             // stride; the buffer must outlive the DrawImage call.
-            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, 72), System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
+            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
             graphs.DrawImage(temp, 0, 0, width, height);
             pbox_name.Refresh();
             if (graphs != null)
