@@ -251,9 +251,13 @@ public class TrackingTests
         Video.SkipWithoutOpenCv();
         using (Form1 form = Video.Prepared())
         {
+            BackgroundWorker worker = Ui.Get<BackgroundWorker>(form, "bgworker_tracking");
+            // The cancel reaches the worker as soon as the run has started (the button's text
+            // changes right after RunWorkerAsync), however slow the rest of the click is here.
+            Ui.Get<Button>(form, "b_track_exec").TextChanged += (s, e) => worker.CancelAsync();
             Ui.Click(form, "b_track_exec");
             Ui.Click(form, "b_track_exec");
-            Ui.WaitWhileBusy(Ui.Get<BackgroundWorker>(form, "bgworker_tracking"));
+            Ui.WaitWhileBusy(worker);
             Assert.True(form.tracking_cancelled);
             Assert.InRange(form.tracked_frames, 0, Video.Frames - 1);
             Assert.Equal("トラッキング実行", Ui.Get<Button>(form, "b_track_exec").Text);
@@ -351,6 +355,7 @@ public class ROIAnalysisTests
         using (Form1 form = Video.Tracked())
         {
             Assert.False(Ui.Get<GroupBox>(form, "groupBox3").Enabled);
+            Ui.Get<TabControl>(form, "tab").SelectedTab = Ui.Get<TabPage>(form, "tabPage2");
             Ui.Click(form, "b_addROI");
             Ui.Drag(form, "pictureBox", MouseButtons.Left, 50, 5, 110, 40);
             Assert.True(Ui.Get<Button>(form, "b_execanal").Enabled);
