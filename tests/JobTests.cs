@@ -56,7 +56,10 @@ public class VideoTests
             Assert.Equal(Video.Frames, form.num_frames);
             Assert.Equal(Video.Width, form.width0);
             Assert.Equal(Video.Height, form.height0);
-            Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox").Image);
+            System.Drawing.Bitmap shown = (System.Drawing.Bitmap)Ui.Get<PictureBox>(form, "pictureBox").Image;
+            Assert.Equal(Video.Width, shown.Width);
+            Assert.InRange(shown.GetPixel(80, 95).G, 0, 100);
+            Assert.InRange(shown.GetPixel(20, 20).G, 160, 255);
             Assert.Equal(Video.Frames - 1, Ui.Get<TrackBar>(form, "trackBar").Maximum);
 
             Ui.Click(form, "b_play");

@@ -96,7 +96,7 @@ namespace Medaka_tracking_newGUI
 
         /// <summary>
         /// Copies an OpenCV IplImage into the PictureBox by reading its header fields directly:
-        /// width at offset 40, height at 44, and the data pointer and row stride where _IplImage
+        /// channels at offset 8, width at 40, height at 44, and the data pointer and row stride where _IplImage
         /// places them for this process's pointer size.
         /// </summary>
         private void DrawCvImage(IntPtr CvImage, PictureBox pbox_name)
@@ -115,9 +115,10 @@ namespace Medaka_tracking_newGUI
 
             Graphics graphs = Graphics.FromImage(pbox_name.Image);
             System.IntPtr p = Marshal.ReadIntPtr(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "imageData"));
-            // Wraps the native pixel buffer without copying it, as 24-bit BGR with the image's own
-            // stride; the buffer must outlive the DrawImage call.
-            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
+            // Wraps the native pixel buffer without copying it, as 24-bit BGR, or as 32-bit BGRA where
+            // the header has 4 channels (libgdiplus draws nothing from a 24-bit buffer), with the
+            // image's own stride; the buffer must outlive the DrawImage call.
+            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), Marshal.ReadInt32(CvImage, 8) == 4 ? System.Drawing.Imaging.PixelFormat.Format32bppArgb : System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
             graphs.DrawImage(temp, 0, 0, width, height);
             pbox_name.Refresh();
             if (graphs != null)

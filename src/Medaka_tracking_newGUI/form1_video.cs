@@ -160,16 +160,21 @@ namespace Medaka_tracking_newGUI
         }
 
         /// <summary>
-        /// Hands DrawCvImage an IplImage header over the pixels of img (8-bit BGR).
+        /// Hands DrawCvImage an IplImage header over the pixels of img (8-bit BGR), as BGRA, the
+        /// form that libgdiplus draws.
         /// </summary>
         private unsafe void drawMat(Mat img, PictureBox pbox_name)
         {
-            _IplImage header = new _IplImage();
-            header.width = img.Width;
-            header.height = img.Height;
-            header.imageData = (sbyte*)img.Data;
-            header.widthStep = (int)img.Step();
-            DrawCvImage((IntPtr)(&header), pbox_name);
+            using (Mat bgra = img.CvtColor(ColorConversionCodes.BGR2BGRA))
+            {
+                _IplImage header = new _IplImage();
+                header.nChannels = 4;
+                header.width = bgra.Width;
+                header.height = bgra.Height;
+                header.imageData = (sbyte*)bgra.Data;
+                header.widthStep = (int)bgra.Step();
+                DrawCvImage((IntPtr)(&header), pbox_name);
+            }
         }
 
         private void stopPlayer()
