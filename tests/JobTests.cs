@@ -158,6 +158,11 @@ public class BoxAndROITests
             Assert.True(Ui.Get<CheckBox>(form, "cb_showboxarea").Checked);
             Assert.True(Ui.Get<GroupBox>(form, "gb_ROI").Enabled);
 
+            Ui.Click(form, "button1");
+            Ui.Drag(form, "pictureBox", MouseButtons.Left, 30, 40, 30, 40);
+            Assert.Equal(new OpenCvSharp.Point(30, 40), form.reference_point);
+            Assert.True(Ui.Get<TabControl>(form, "tab").Enabled);
+
             Ui.Enter(form, "textBox_boxarea_height", "110");
             Ui.Click(form, "b_addROI");
             Ui.Drag(form, "pictureBox", MouseButtons.Left, 20, 15, 50, 45);

@@ -70,7 +70,7 @@ namespace Medaka_tracking_newGUI
             { "完了", "Set" },
             { "設定開始", "Start" },
             { "水槽の設定", "Aquarium" },
-            { "実寸：", "Real size:" },
+            { "実寸：", "Size:" },
             { "水槽領域の選択", "Select aquarium" },
             { "骨格点の再計算", "Recalculate joints" },
             { "全フレームについて再計算", "Recalculate all frames" },

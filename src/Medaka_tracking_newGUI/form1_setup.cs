@@ -163,7 +163,7 @@ namespace Medaka_tracking_newGUI
                     cb_showboxarea.Checked = true;
                     gb_ROI.Enabled = true;
                     gb_determinesize.Enabled = true;
-                    textToLog(lang("・水槽領域を設定しました: ", "・The aquarium has been set: ") + box_area);
+                    textToLog(lang("・水槽領域を設定しました: ", "・The aquarium has been set: ") + "(" + box_area.X + ", " + box_area.Y + ") " + box_area.Width + "x" + box_area.Height);
                 }
             }
             else if (drawing_roi)
@@ -196,7 +196,7 @@ namespace Medaka_tracking_newGUI
                 reference_point = drag_end;
                 reference_point_set = true;
                 endSetting();
-                textToLog(lang("・基準点を設定しました: ", "・The reference point has been set: ") + reference_point);
+                textToLog(lang("・基準点を設定しました: ", "・The reference point has been set: ") + "(" + reference_point.X + ", " + reference_point.Y + ")");
             }
             showDisp();
         }
