@@ -260,48 +260,41 @@ namespace Medaka_tracking_newGUI
             textBox_roi_height.Text = exists ? (rois[i].Height / pixelsPerMmY()).ToString("0.0") : "";
         }
 
-        private bool readPositive(TextBox textbox, out double value)
-        {
-            if (double.TryParse(textbox.Text, out value) && value > 0)
-            {
-                return true;
-            }
-            MessageBox.Show(lang("-> \"正の数値を入力して下さい\"", "-> \"Enter a positive number\""));
-            return false;
-        }
-
         private void textBox_boxarea_width_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            double value;
-            if (e.KeyCode != Keys.Enter)
-            {
-                return;
-            }
-            if (readPositive(textBox_boxarea_width, out value))
-            {
-                box_width_mm = value;
-                label_widtharea.Text = "Width: " + value + " mm";
-                textToLog(lang("・水槽領域の幅を ", "・The aquarium's width is now ") + value + " mm");
-            }
-            textBox_boxarea_width.Text = "" + box_width_mm;
-            comboBox_ROI_SelectedValueChanged(sender, e);
+            box_width_mm = applyRealSize(e, textBox_boxarea_width, label_widtharea, "Width", box_width_mm);
+            showROIsize(comboBox_ROI.SelectedIndex);
         }
 
         private void textBox_boxarea_height_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            double value;
+            box_height_mm = applyRealSize(e, textBox_boxarea_height, label_heightarea, "Height", box_height_mm);
+            showROIsize(comboBox_ROI.SelectedIndex);
+        }
+
+        /// <summary>
+        /// On Enter, a positive number in textbox becomes the box's real size (label shows it); any
+        /// other text is refused and value stays. Returns the size in force.
+        /// </summary>
+        private double applyRealSize(PreviewKeyDownEventArgs e, TextBox textbox, Label label, string name, double value)
+        {
+            double input;
             if (e.KeyCode != Keys.Enter)
             {
-                return;
+                return value;
             }
-            if (readPositive(textBox_boxarea_height, out value))
+            if (double.TryParse(textbox.Text, out input) && input > 0)
             {
-                box_height_mm = value;
-                label_heightarea.Text = "Height: " + value + " mm";
-                textToLog(lang("・水槽領域の高さを ", "・The aquarium's height is now ") + value + " mm");
+                value = input;
+                label.Text = name + ": " + value + " mm";
+                textToLog(lang("・水槽領域の実寸: ", "・The aquarium's real size: ") + label.Text);
             }
-            textBox_boxarea_height.Text = "" + box_height_mm;
-            comboBox_ROI_SelectedValueChanged(sender, e);
+            else
+            {
+                MessageBox.Show(lang("-> \"正の数値を入力して下さい\"", "-> \"Enter a positive number\""));
+            }
+            textbox.Text = "" + value;
+            return value;
         }
 
         /// <summary>
