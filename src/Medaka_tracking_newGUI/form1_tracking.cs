@@ -425,7 +425,12 @@ namespace Medaka_tracking_newGUI
                 MessageBox.Show(lang("-> \"角度範囲には数値を入力して下さい\"", "-> \"The angle range must be a number\""));
                 return;
             }
-            int roi_num = Convert.ToInt32(comboBox_roianal.SelectedItem);
+            int roi_num;
+            if (!int.TryParse(comboBox_roianal.Text, out roi_num) || roi_num < 1 || roi_num > rois.Count)
+            {
+                MessageBox.Show(lang("-> \"対象ROIには既存のROI番号を入力して下さい\"", "-> \"The target ROI must be the number of an existing ROI\""));
+                return;
+            }
             Rect roi = rois[roi_num - 1];
             int first = 0, last = tracked_frames - 1;
             if (Module1.mouse_barplayerDrag_done)
