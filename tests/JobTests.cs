@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Medaka_tracking_newGUI;
 using OpenCvSharp;
@@ -250,6 +251,16 @@ public class TrackingTests
             Ui.Call(form, "showFrame", Video.Frames - 1);
             Ui.Click(form, "b_skip_back");
             Assert.Equal(Video.Gap, form.iframe_now);
+
+            // Another video has no results until it is tracked; the aquarium's settings stay.
+            form.loadVideo(Video.Make());
+            Assert.False(form.tracking_done);
+            Assert.False(Ui.Get<GroupBox>(form, "gb_saveresult").Enabled);
+            Assert.False(Ui.Get<Button>(form, "b_skip_ahead").Enabled);
+            Ui.Click(form, "b_track_exec");
+            Ui.WaitWhileBusy(Ui.Get<BackgroundWorker>(form, "bgworker_tracking"));
+            Assert.Equal(Video.Frames, form.tracked_frames);
+            Assert.True(Ui.Get<GroupBox>(form, "gb_saveresult").Enabled);
         }
     }
 
@@ -377,6 +388,23 @@ public class ROIAnalysisTests
             string file = Path.Combine(Video.Folder, "roi.txt");
             form.saveROIAnalysis(file);
             Assert.Contains("頭部・角度が範囲内: " + head_only, File.ReadAllText(file));
+
+            // The ROI is the number that the box shows, as after typing it, with no item selected.
+            Ui.Click(form, "b_addROI");
+            Ui.Drag(form, "pictureBox", MouseButtons.Left, 50, 60, 110, 100);
+            ComboBox target = Ui.Get<ComboBox>(form, "comboBox_roianal");
+            // What the user types goes to Mono's text box inside the combo box, and selects no item.
+            TextBox typed = (TextBox)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+            target.SelectedIndex = -1;
+            typed.Text = "2";
+            Assert.Null(target.SelectedItem);
+            Ui.Click(form, "b_execanal");
+            string head_in_2 = Ui.Get<TextBox>(form, "tb_anal_head_only").Text;
+            Assert.InRange(int.Parse(head_in_2), 16, 20);
+            typed.Text = "3";
+            Assert.Equal(1, Ui.MessageBoxes(() => Ui.Click(form, "b_execanal")));
+            Assert.Equal(head_in_2, Ui.Get<TextBox>(form, "tb_anal_head_only").Text);
+            target.SelectedIndex = 0;
 
             Ui.Get<RadioButton>(form, "rb_roibottom").Checked = true;
             Assert.False(Ui.Get<Label>(form, "label_bartop").Visible);
