@@ -57,6 +57,7 @@ namespace Medaka_tracking_newGUI
             tracked_frames = 0;
             Module1.mouse_barplayerDrag_done = false;
             pictureBox_trackbar.Image = null;
+            clearROIAnalysis();
             gb_writingvideo.Enabled = false;
             gb_saveresult.Enabled = false;
             gb_saveparam.Enabled = false;
