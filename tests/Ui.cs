@@ -116,6 +116,9 @@ static class Video
 
     public static bool OpenCvRuns()
     {
+        // As in the program, Windows Forms (which starts GTK+ 2 under Mono) comes up before OpenCV's
+        // native library brings in GTK+ 3; the other order ends the process.
+        Ui.Open().Dispose();
         try
         {
             new Mat().Dispose();
