@@ -273,13 +273,23 @@ public class TrackingTests
             BackgroundWorker worker = Ui.Get<BackgroundWorker>(form, "bgworker_tracking");
             // The cancel reaches the worker as soon as the run has started (the button's text
             // changes right after RunWorkerAsync), however slow the rest of the click is here.
-            Ui.Get<Button>(form, "b_track_exec").TextChanged += (s, e) => worker.CancelAsync();
+            EventHandler cancel = (s, e) => worker.CancelAsync();
+            Ui.Get<Button>(form, "b_track_exec").TextChanged += cancel;
             Ui.Click(form, "b_track_exec");
             Ui.Click(form, "b_track_exec");
-            Ui.WaitWhileBusy(worker);
+            // The form comes back only once the worker has stopped.
+            Assert.False(worker.IsBusy);
+            Assert.True(Ui.Get<GroupBox>(form, "gb_saveresult").Enabled);
             Assert.True(form.tracking_cancelled);
             Assert.InRange(form.tracked_frames, 0, Video.Frames - 1);
             Assert.Equal("トラッキング実行", Ui.Get<Button>(form, "b_track_exec").Text);
+
+            // Executing again at once runs to the last frame; nothing is saved while it runs.
+            Ui.Get<Button>(form, "b_track_exec").TextChanged -= cancel;
+            Ui.Click(form, "b_track_exec");
+            Assert.False(Ui.Get<GroupBox>(form, "gb_saveresult").Enabled);
+            Ui.WaitWhileBusy(worker);
+            Assert.Equal(Video.Frames, form.tracked_frames);
         }
     }
 }
@@ -360,6 +370,13 @@ public class SavingTests
                 Vec3b box = frame.At<Vec3b>(60, 5);
                 Assert.True(box.Item1 > 150 && box.Item0 < 100, "box mark colour " + box);
             }
+
+            // A file that cannot be written is reported, not logged as saved.
+            string unwritable = Path.Combine(Video.Folder, "no_such_folder", "marked.avi");
+            form.writeVideo(unwritable);
+            Ui.WaitWhileBusy(Ui.Get<BackgroundWorker>(form, "bgworker_writevideo"));
+            Assert.EndsWith("保存できませんでした: " + unwritable, Ui.Log(form));
+            Assert.True(Ui.Get<GroupBox>(form, "gb_writingvideo").Enabled);
         }
     }
 }

@@ -160,14 +160,21 @@ namespace Medaka_tracking_newGUI
                     gb_ROI.Enabled = false;
                     gb_determinesize.Enabled = false;
                     panel_playercontrol.Enabled = false;
+                    gb_writingvideo.Enabled = false;
+                    gb_saveresult.Enabled = false;
+                    gb_saveparam.Enabled = false;
                 }
                 else
                 {
-                    // On cancel the UI is re-enabled and tracking_done is set at once, without
-                    // waiting for the worker to stop, so results cover only the frames processed
-                    // so far.
-                    showTrackInfo();
+                    // On cancel the UI is re-enabled and tracking_done is set once the worker has
+                    // stopped, so results cover only the frames processed so far, and nothing
+                    // reads them or starts another run while the worker still writes them.
                     bgworker_tracking.CancelAsync();
+                    while (bgworker_tracking.IsBusy)
+                    {
+                        Application.DoEvents();
+                    }
+                    showTrackInfo();
                     if (!englishToolStripMenuItem.Checked)
                     {
                         b_track_exec.Text = "トラッキング実行";
@@ -256,12 +263,23 @@ namespace Medaka_tracking_newGUI
         }
 
         /// <summary>
-        /// Runs on the UI thread after saving, so controls can be re-enabled here; e.Error is not
-        /// checked, so the saved message shows even if writing failed.
+        /// Runs on the UI thread after saving, so controls can be re-enabled here; where writing
+        /// failed, e.Error is logged instead of the saved message.
         /// </summary>
         private void bgworker_writevideo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) // バックグラウンド処理が完了したときの処理はここに
         {
-            if (!englishToolStripMenuItem.Checked)
+            if (e.Error != null)
+            {
+                if (!englishToolStripMenuItem.Checked)
+                {
+                    textToLog("    保存できませんでした: " + e.Error.Message);
+                }
+                else
+                {
+                    textToLog("\tThe file could not be saved: " + e.Error.Message);
+                }
+            }
+            else if (!englishToolStripMenuItem.Checked)
             {
                 textToLog("    保存しました");
             }
@@ -276,13 +294,16 @@ namespace Medaka_tracking_newGUI
 
         private void tb_exp_date_Enter(object sender, EventArgs e)
         {
-            this.tb_exp_date.ForeColor = SystemColors.ControlText;
-            this.tb_exp_date.Text = "";
+            if (this.tb_exp_date.Text == "yyyy/mm/dd")
+            {
+                this.tb_exp_date.ForeColor = SystemColors.ControlText;
+                this.tb_exp_date.Text = "";
+            }
         }
 
         /// <summary>
-        /// Restores the placeholder only if the field was left empty; Enter clears any existing
-        /// text.
+        /// Restores the placeholder only if the field was left empty; Enter clears only the
+        /// placeholder.
         /// </summary>
         private void tb_exp_date_Leave(object sender, EventArgs e)
         {

@@ -110,7 +110,12 @@ namespace Medaka_tracking_newGUI
                 pbox_name.Width = width;
                 pbox_name.Height = height;
                 Bitmap bitmap = new Bitmap(pbox_name.Width, pbox_name.Height);
+                Image old = pbox_name.Image;
                 pbox_name.Image = bitmap;
+                if (old != null)
+                {
+                    old.Dispose();
+                }
             }
 
             Graphics graphs = Graphics.FromImage(pbox_name.Image);
@@ -120,6 +125,7 @@ namespace Medaka_tracking_newGUI
             // image's own stride; the buffer must outlive the DrawImage call.
             Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), Marshal.ReadInt32(CvImage, 8) == 4 ? System.Drawing.Imaging.PixelFormat.Format32bppArgb : System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
             graphs.DrawImage(temp, 0, 0, width, height);
+            temp.Dispose();
             pbox_name.Refresh();
             if (graphs != null)
             {

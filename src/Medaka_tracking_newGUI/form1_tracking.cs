@@ -331,6 +331,10 @@ namespace Medaka_tracking_newGUI
             using (VideoWriter writer = new VideoWriter(filename, fourcc, fps, new OpenCvSharp.Size(width0, height0)))
             using (Mat frame = new Mat())
             {
+                if (!writer.IsOpened())
+                {
+                    throw new IOException(filename);
+                }
                 for (int i = 0; i < num_frames && video.Read(frame) && !frame.Empty(); i++)
                 {
                     if (write_binary)
