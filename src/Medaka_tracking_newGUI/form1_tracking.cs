@@ -322,7 +322,8 @@ namespace Medaka_tracking_newGUI
         }
 
         /// <summary>
-        /// Runs in bgworker_writevideo: writes every frame, original or binary, with the chosen marks.
+        /// Runs in bgworker_writevideo: writes every frame, original or binary, with the chosen marks. A
+        /// file that cannot be written throws, for RunWorkerCompleted to report.
         /// </summary>
         private void saving_video(string filename)
         {
