@@ -1,4 +1,4 @@
-// Native C++ types that Module1.cs and Module1.2.cs point at. The first commit was recovered from a
+// Native C++ types that Module1.cs and Module1_helpers.cs point at. The first commit was recovered from a
 // C++/CLI build whose native types were not carried over; Module1 only passes pointers to them, so each
 // is declared here as a plain unmanaged struct with no fields (the IplImage header excepted, whose
 // layout DrawCvImage reads).
