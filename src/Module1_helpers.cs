@@ -1,7 +1,6 @@
 using std;
 using cv;
 using tail;
-using ft;
 using System.Runtime.InteropServices;
 
 internal partial class Module1

@@ -154,10 +154,6 @@ namespace tail
     internal struct Point { }
 }
 
-namespace ft
-{
-}
-
 namespace f.Progress
 {
     internal enum State { }
