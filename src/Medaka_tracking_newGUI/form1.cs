@@ -253,8 +253,7 @@ namespace Medaka_tracking_newGUI
 
         private void bgworker_writevideo_DoWork(object sender, DoWorkEventArgs e)
         {
-            string text = (string)e.Argument;
-            saving_video(text);
+            saving_video((string)e.Argument);
         }
 
         private void bgworker_writevideo_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -319,9 +318,8 @@ namespace Medaka_tracking_newGUI
         {
             if (cb_date_exp.Checked == true)
             {
-                DateTime now = DateTime.Now;
                 tb_exp_date.Enabled = true;
-                tb_exp_date.Text = now.ToString("yyyy/MM/dd");
+                tb_exp_date.Text = DateTime.Now.ToString("yyyy/MM/dd");
             }
             else
             {
@@ -370,9 +368,7 @@ namespace Medaka_tracking_newGUI
             {
                 // Maps the click x to a frame index: with Maximum 999 (1000 frames) on a 623-pixel
                 // bar, x = 311 gives round(311 * 1000 / 623) = 499.
-                double num = trackBar.Maximum + 1;
-                double num2 = e.X * num;
-                Module1.mouse_barplayerDrag_down_iframe = Module1.cvRound(num2 / pictureBoxDone.Width);
+                Module1.mouse_barplayerDrag_down_iframe = Module1.cvRound(e.X * (trackBar.Maximum + 1.0) / pictureBoxDone.Width);
                 pictureBoxDone.Cursor = Cursors.IBeam;
                 Module1.mouse_barplayerDragging = true;
             }
@@ -386,9 +382,7 @@ namespace Medaka_tracking_newGUI
         {
             if (Module1.mouse_barplayerDragging)
             {
-                double num = trackBar.Maximum + 1;
-                double num2 = e.X * num;
-                Module1.mouse_barplayerDrag_up_iframe = Module1.cvRound(num2 / pictureBoxDone.Width);
+                Module1.mouse_barplayerDrag_up_iframe = Module1.cvRound(e.X * (trackBar.Maximum + 1.0) / pictureBoxDone.Width);
                 pictureBoxDone.Cursor = Cursors.Arrow;
                 Module1.mouse_barplayerDragging = false;
                 Module1.mouse_barplayerDrag_done = true;
@@ -411,8 +405,7 @@ namespace Medaka_tracking_newGUI
                 textToLog("・Load a video file\n");
             }
             tb_exp_date.Enabled = true;
-            DateTime now = DateTime.Now;
-            tb_exp_date.Text = now.ToString("yyyy/MM/dd");
+            tb_exp_date.Text = DateTime.Now.ToString("yyyy/MM/dd");
 
         }
 

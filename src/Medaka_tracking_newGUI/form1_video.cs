@@ -223,8 +223,7 @@ namespace Medaka_tracking_newGUI
         /// </summary>
         private int barFrame(int x)
         {
-            double num = trackBar.Maximum + 1;
-            return Math.Max(0, Math.Min(num_frames - 1, Module1.cvRound(x * num / pictureBoxDone.Width)));
+            return Math.Max(0, Math.Min(num_frames - 1, Module1.cvRound(x * (trackBar.Maximum + 1.0) / pictureBoxDone.Width)));
         }
 
         private void pictureBoxDone_MouseClick(object sender, MouseEventArgs e)
