@@ -95,14 +95,13 @@ namespace Medaka_tracking_newGUI
         }
 
         /// <summary>
-        /// Copies an OpenCV IplImage into the PictureBox by reading its header fields directly:
-        /// channels at offset 8, width at 40, height at 44, and the data pointer and row stride where _IplImage
-        /// places them for this process's pointer size.
+        /// Copies an OpenCV IplImage into the PictureBox by reading its header fields directly, at
+        /// the offsets where _IplImage places them for this process's pointer size.
         /// </summary>
         private void DrawCvImage(IntPtr CvImage, PictureBox pbox_name)
         {
-            int width = Marshal.ReadInt32(CvImage, 40);
-            int height = Marshal.ReadInt32(CvImage, 44);
+            int width = Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "width"));
+            int height = Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "height"));
             // Makes a new backing Bitmap only when there is none or the size changed, so same-size
             // frames reuse it.
             if (pbox_name.Image == null || pbox_name.Width != width || pbox_name.Height != height)
@@ -123,7 +122,7 @@ namespace Medaka_tracking_newGUI
             // Wraps the native pixel buffer without copying it, as 24-bit BGR, or as 32-bit BGRA where
             // the header has 4 channels (libgdiplus draws nothing from a 24-bit buffer), with the
             // image's own stride; the buffer must outlive the DrawImage call.
-            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), Marshal.ReadInt32(CvImage, 8) == 4 ? System.Drawing.Imaging.PixelFormat.Format32bppArgb : System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
+            Bitmap temp = new Bitmap(width, height, Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "widthStep")), Marshal.ReadInt32(CvImage, (int)Marshal.OffsetOf(typeof(_IplImage), "nChannels")) == 4 ? System.Drawing.Imaging.PixelFormat.Format32bppArgb : System.Drawing.Imaging.PixelFormat.Format24bppRgb, p);
             graphs.DrawImage(temp, 0, 0, width, height);
             temp.Dispose();
             pbox_name.Refresh();
